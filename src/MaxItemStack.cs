@@ -29,7 +29,7 @@ namespace MaxItemStack
         }
 
         [HarmonyPatch(typeof(Mecha), "Import")]
-        public static class BuildRange_Patch
+        public static class MechaImport_Patch
         {
             //パッチ
             private static void Postfix(Mecha __instance)
